@@ -35,9 +35,8 @@ namespace sosuu1.My
             {
                 if ((addedHandler == false))
                 {
-                    object obj = addedHandlerLockObject;
-                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-                    Monitor.Enter(obj);
+                    global::Microsoft.VisualBasic.CompilerServices.ObjectFlowControl.CheckForSyncLockOnValueType(addedHandlerLockObject);
+                    Monitor.Enter(addedHandlerLockObject);
                     try
                     {
                         if ((addedHandler == false))
@@ -48,7 +47,7 @@ namespace sosuu1.My
                     }
                     finally
                     {
-                        Monitor.Exit(obj);
+                        Monitor.Exit(addedHandlerLockObject);
                     }
                 }
                 return defaultInstance;
